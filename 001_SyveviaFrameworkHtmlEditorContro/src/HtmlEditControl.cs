@@ -276,7 +276,10 @@ namespace Syvevia.Framework.HtmlEditorControl {
                 string name = CommandValue("FontName") as string;
                 if (string.IsNullOrEmpty(name)) { return null; }
                 try {
-                    return new FontFamily(name);
+                    // Mono hands back a fallback family for a name not installed instead of throwing,
+                    // so the family only counts when it carries the name asked for.
+                    FontFamily family = new FontFamily(name);
+                    return string.Equals(family.Name, name, StringComparison.OrdinalIgnoreCase) ? family : null;
                 } catch (ArgumentException) {
                     return null;
                 }

@@ -359,8 +359,10 @@ namespace Syvevia.Framework.HtmlEditorControl {
                     htmlEditControl.ExecuteClearUndoStack();
                     if (viewMode == ViewMode.Source) {
                         // The source pane is refreshed from the new body so it does not show the
-                        // previous document. Modified is reset so this text is not later loaded
-                        // back as a user edit.
+                        // previous document. Modified is reset first so the getter does not load
+                        // the pane's old edits over the new body, and again so this text is not
+                        // later loaded back as a user edit.
+                        sourceEditor.Modified = false;
                         sourceEditor.Text = this.BodyHtml;
                         sourceEditor.Modified = false;
                         sourceEditor.Focus();
@@ -401,6 +403,7 @@ namespace Syvevia.Framework.HtmlEditorControl {
                     htmlEditControl.Document.AttachEventHandler("onkeypress", DocumentSelectionChange);
                     htmlEditControl.ExecuteClearUndoStack();
                     if (viewMode == ViewMode.Source) {
+                        sourceEditor.Modified = false;
                         sourceEditor.Text = this.BodyHtml;
                         sourceEditor.Modified = false;
                         sourceEditor.Focus();

@@ -1,6 +1,5 @@
-// Plain stand-in for DevExpress WinForms, which is not served here: the bar items and the popup
-// menu. An item's ItemClick is raised by PerformClick and by clicking its plain button in the ribbon
-// (Ribbon.cs) or its entry in a popup menu. Glyphs, ids, styles and appearance do nothing.
+// Plain stand-in for DevExpress WinForms, which is not served here: bar items and the popup menu.
+// Glyphs, ids, styles and appearance do nothing.
 namespace DevExpress.XtraBars
 {
     using System;
@@ -40,24 +39,17 @@ namespace DevExpress.XtraBars
         bool enabled = true;
         BarItemVisibility visibility;
 
-        /// <summary>The ribbon whose Items hold this item; it is told of changes to what it shows.</summary>
+        /// <summary>The ribbon whose Items hold this item; told of changes to what it shows.</summary>
         internal RibbonControl Ribbon;
 
-        /// <summary>The ribbon shows the caption it had when the ribbon was last built (see RibbonControl.Refresh).</summary>
+        /// <summary>Shown as it was when the ribbon was last built.</summary>
         public string Caption { get; set; }
         public Guid CategoryGuid { get; set; }
 
         public bool Enabled
         {
             get { return enabled; }
-            set
-            {
-                if (enabled != value)
-                {
-                    enabled = value;
-                    Changed(false);
-                }
-            }
+            set { Set(ref enabled, value, false); }
         }
 
         public Image Glyph { get; set; }
@@ -67,38 +59,38 @@ namespace DevExpress.XtraBars
         public string Name { get; set; }
         public RibbonItemStyles RibbonStyle { get; set; }
 
-        /// <summary>Never leaves the item out of the ribbon and of popup menus.</summary>
+        /// <summary>Never leaves the item out of the ribbon and popup menus.</summary>
         public BarItemVisibility Visibility
         {
             get { return visibility; }
-            set
-            {
-                if (visibility != value)
-                {
-                    visibility = value;
-                    Changed(true);
-                }
-            }
+            set { Set(ref visibility, value, true); }
         }
 
         public event ItemClickEventHandler ItemClick;
 
-        /// <summary>Does what a click on the item does: raises ItemClick.</summary>
+        /// <summary>Raises ItemClick, as a click on the item's button or menu entry does.</summary>
         public virtual void PerformClick()
         {
             ItemClick?.Invoke(this, new ItemClickEventArgs(this));
         }
 
-        internal void Changed(bool layout)
+        /// <summary>Sets a changed value and tells the ribbon; layout: the ribbon must be rebuilt.</summary>
+        internal bool Set<T>(ref T field, T value, bool layout)
         {
+            if (Equals(field, value))
+            {
+                return false;
+            }
+            field = value;
             Ribbon?.OnItemChanged(this, layout);
+            return true;
         }
     }
 
     public class BarButtonItem : BarItem
     {
         public BarButtonStyle ButtonStyle { get; set; }
-        /// <summary>When set, the ribbon adds an arrow button beside the item that shows this menu.</summary>
+        /// <summary>Shown by an arrow button beside the item's ribbon button.</summary>
         public PopupMenu DropDownControl { get; set; }
         public DefaultBoolean ShowItemShortcut { get; set; }
     }
@@ -116,17 +108,10 @@ namespace DevExpress.XtraBars
         public bool Checked
         {
             get { return isChecked; }
-            set
-            {
-                if (isChecked != value)
-                {
-                    isChecked = value;
-                    Changed(false);
-                }
-            }
+            set { Set(ref isChecked, value, false); }
         }
 
-        /// <summary>Does what a click on the item does: toggles Checked, then raises ItemClick.</summary>
+        /// <summary>Toggles Checked, then raises ItemClick, as a click does.</summary>
         public override void PerformClick()
         {
             Checked = !Checked;
@@ -146,10 +131,8 @@ namespace DevExpress.XtraBars
             get { return editValue; }
             set
             {
-                if (!Equals(editValue, value))
+                if (Set(ref editValue, value, false))
                 {
-                    editValue = value;
-                    Changed(false);
                     EditValueChanged?.Invoke(this, EventArgs.Empty);
                 }
             }
@@ -158,7 +141,7 @@ namespace DevExpress.XtraBars
         public event EventHandler EditValueChanged;
         public event ItemClickEventHandler ItemPress;
 
-        /// <summary>Does what pressing the item's button part does: raises ItemPress, then ItemClick.</summary>
+        /// <summary>Raises ItemPress, then ItemClick, as pressing the item's button does.</summary>
         public override void PerformClick()
         {
             ItemPress?.Invoke(this, new ItemClickEventArgs(this));
@@ -166,21 +149,18 @@ namespace DevExpress.XtraBars
         }
     }
 
-    /// <summary>In popup menus a submenu of the LinksPersistInfo items.</summary>
     public class BarSubItem : BarItem
     {
         public ItemCollection<LinkPersistInfo> LinksPersistInfo { get; } = new ItemCollection<LinkPersistInfo>();
         public MenuAppearance MenuAppearance { get; } = new MenuAppearance();
     }
 
-    /// <summary>In the ribbon its links are shown in its place.</summary>
     public class BarButtonGroup : BarItem
     {
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public MenuAppearance MenuAppearance { get; } = new MenuAppearance();
     }
 
-    /// <summary>In the ribbon one toggle button per gallery item, in popup menus a submenu of them.</summary>
     public class RibbonGalleryBarItem : BarItem
     {
         public RibbonGalleryBarItem()
@@ -224,10 +204,6 @@ namespace DevExpress.XtraBars
 
     public class BarItemLinkCollection : ItemCollection<BarItemLink>
     {
-        internal BarItemLinkCollection()
-        {
-        }
-
         public BarItemLink Add(BarItem item)
         {
             return Add(item, false);
@@ -241,7 +217,7 @@ namespace DevExpress.XtraBars
             return link;
         }
 
-        /// <summary>The key tips and the last flag are designer settings and do nothing.</summary>
+        /// <summary>The key tips and the flag are designer settings.</summary>
         public BarItemLink Add(BarItem item, bool beginGroup, string keyTip, string dropDownKeyTip, bool flag)
         {
             return Add(item, beginGroup);
@@ -278,10 +254,7 @@ namespace DevExpress.XtraBars
         public RibbonControl Ribbon { get; set; }
         public bool ShowCaption { get; set; }
 
-        /// <summary>
-        /// Shows a plain context menu at the screen point: the visible links whose item is not of
-        /// Visibility Never, disabled items greyed, a separator before each link that begins a group.
-        /// </summary>
+        /// <summary>Shows a context menu of the visible links whose item's Visibility is not Never.</summary>
         public void ShowPopup(Point screenPoint)
         {
             strip?.Dispose();

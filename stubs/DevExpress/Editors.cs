@@ -1,6 +1,5 @@
-// Plain stand-in for DevExpress WinForms, which is not served here: the repository items (editor
-// settings) of the ribbon's edit items. The ribbon (Ribbon.cs) shows them as plain edit boxes; their
-// settings do nothing. The enums are read from HtmlEditor.resx, so they stay plain public enums.
+// Plain stand-in for DevExpress WinForms, which is not served here: the edit items' settings, which
+// do nothing. HtmlEditor.resx holds values of the enums.
 namespace DevExpress.XtraEditors
 {
     public enum ColorTooltipFormat
@@ -79,7 +78,7 @@ namespace DevExpress.XtraEditors.Repository
             get { return false; }
         }
 
-        /// <summary>Raised when the ribbon's edit box of an item using this repository item loses the focus.</summary>
+        /// <summary>Raised when the ribbon's edit box of an item using this loses the focus.</summary>
         public event EventHandler Leave;
 
         public void BeginInit()
@@ -102,7 +101,6 @@ namespace DevExpress.XtraEditors.Repository
         public MaskProperties Mask { get; } = new MaskProperties();
     }
 
-    /// <summary>Shown by the ribbon as a button in the item's colour (pressing it raises ItemPress) and a button opening a colour dialog (a pick sets EditValue).</summary>
     public class RepositoryItemColorPickEdit : RepositoryItemButtonEdit
     {
         public bool AllowFocused { get; set; }
@@ -122,7 +120,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool AllowTransparency { get; set; }
     }
 
-    /// <summary>Shown by the ribbon as a combo box listing the installed font families.</summary>
     public class RepositoryItemFontEdit : RepositoryItemButtonEdit
     {
     }

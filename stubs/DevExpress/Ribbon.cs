@@ -1,7 +1,5 @@
-// Plain stand-in for DevExpress WinForms, which is not served here: the ribbon and the gallery.
-// RibbonControl is a plain control: a row of page tabs over the selected page's groups, each a
-// caption followed by its item links as plain buttons, toggle buttons and combo boxes. No drawing,
-// skins or look-and-feel.
+// Plain stand-in for DevExpress WinForms, which is not served here: the ribbon, shown with plain
+// controls, and the gallery.
 namespace DevExpress.XtraBars.Ribbon
 {
     using System;
@@ -40,8 +38,7 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class RibbonCustomizationMenuEventArgs : EventArgs
     {
-        /// <summary>The stand-in has no customization menu, so this only reaches the handlers.</summary>
-        public bool ShowCustomizationMenu { get; set; } = true;
+        public bool ShowCustomizationMenu { get; set; }
     }
 
     public class RibbonBarManager
@@ -55,26 +52,20 @@ namespace DevExpress.XtraBars.Ribbon
     }
 
     /// <summary>
-    /// A control docked on top: a tab (a toggle button named and tagged as the page) for each visible
-    /// page, and for the selected page's visible groups a caption label and a control per visible
-    /// link whose item is not of Visibility Never, tagged with the item and named as it: a Button for
-    /// plain items (a dropdown arrow beside it when it has a DropDownControl), a toggle RadioButton
-    /// for check items (showing Checked), a ComboBox for edit items (showing EditValue; typing then
-    /// leaving, Return or a pick sets EditValue, and leaving raises the repository item's Leave), a
-    /// colour button and a "..." picker for colour edit items, and for a gallery a toggle RadioButton
-    /// per gallery item tagged with it (clicking raises the gallery's ItemClick). Clicking a button
-    /// calls the item's PerformClick. Enabled, Checked and EditValue changes update the shown
-    /// controls at once; other changes rebuild them, at once before the ribbon's handle exists and
-    /// otherwise once the queued messages run, and Refresh rebuilds at once.
+    /// Page tabs over the selected page's visible groups: a caption, then per shown link a control
+    /// tagged with its item and named as it: Button, toggle RadioButton (check and gallery items) or
+    /// ComboBox (edit items: leaving or a pick sets EditValue; leaving raises the Edit's Leave). A
+    /// click calls PerformClick. Enabled, Checked and EditValue changes update the controls; other
+    /// changes and Refresh rebuild them.
     /// </summary>
     public class RibbonControl : Control, ISupportInitialize
     {
         static string[] fontNames;
         readonly FlowLayoutPanel tabs = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 30 };
         readonly FlowLayoutPanel body = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
+        readonly HashSet<BarItem> onPage = new HashSet<BarItem>();
         RibbonPage selectedPage;
         bool initializing;
-        bool pending;
 
         public RibbonControl()
         {
@@ -83,8 +74,6 @@ namespace DevExpress.XtraBars.Ribbon
             Pages = new ItemCollection<RibbonPage>(page => page.Ribbon = this, Rebuild);
             Controls.Add(body);
             Controls.Add(tabs);
-            tabs.MouseUp += PanelMouseUp;
-            body.MouseUp += PanelMouseUp;
         }
 
         public bool AllowHtmlText { get; set; }
@@ -109,18 +98,22 @@ namespace DevExpress.XtraBars.Ribbon
             get { return new Size(600, 120); }
         }
 
-        /// <summary>Raised by a right click on the ribbon's free space.</summary>
-        public event EventHandler<RibbonCustomizationMenuEventArgs> ShowCustomizationMenu;
+        /// <summary>Never raised: there is no customization menu.</summary>
+        public event EventHandler<RibbonCustomizationMenuEventArgs> ShowCustomizationMenu
+        {
+            add { }
+            remove { }
+        }
 
         /// <summary>Does nothing: the host shows its context menu itself.</summary>
         public void SetPopupContextMenu(Control control, PopupMenu menu)
         {
         }
 
-        /// <summary>Rebuilds the shown pages, groups and items at once, then repaints.</summary>
+        /// <summary>Rebuilds the shown controls, then repaints.</summary>
         public override void Refresh()
         {
-            Build();
+            Rebuild();
             base.Refresh();
         }
 
@@ -132,14 +125,17 @@ namespace DevExpress.XtraBars.Ribbon
         public void EndInit()
         {
             initializing = false;
-            Build();
+            Rebuild();
         }
 
         internal void OnItemChanged(object source, bool layout)
         {
             if (layout)
             {
-                Rebuild();
+                if (onPage.Contains(source as BarItem))
+                {
+                    Rebuild();
+                }
                 return;
             }
             foreach (Control control in body.Controls)
@@ -153,27 +149,14 @@ namespace DevExpress.XtraBars.Ribbon
 
         internal void Rebuild()
         {
-            if (!IsHandleCreated)
-            {
-                Build();
-            }
-            else if (!pending)
-            {
-                pending = true;
-                BeginInvoke(new Action(Build));
-            }
-        }
-
-        void Build()
-        {
-            pending = false;
-            if (initializing)
+            if (initializing || IsDisposed)
             {
                 return;
             }
             Font = AppearanceObject.DefaultFont;
             Discard(tabs);
             Discard(body);
+            onPage.Clear();
             if (selectedPage == null || !selectedPage.Visible || !Pages.Contains(selectedPage))
             {
                 selectedPage = Pages.FirstOrDefault(page => page.Visible);
@@ -204,9 +187,14 @@ namespace DevExpress.XtraBars.Ribbon
 
         void AddLinks(IEnumerable<BarItemLink> links)
         {
-            foreach (BarItemLink link in links.Where(link => link.Visible && link.Item.Visibility != BarItemVisibility.Never))
+            foreach (BarItemLink link in links)
             {
                 BarItem item = link.Item;
+                onPage.Add(item);
+                if (!link.Visible || item.Visibility == BarItemVisibility.Never)
+                {
+                    continue;
+                }
                 BarEditItem edit = item as BarEditItem;
                 RibbonGalleryBarItem gallery = item as RibbonGalleryBarItem;
                 BarButtonItem button = item as BarButtonItem;
@@ -223,8 +211,8 @@ namespace DevExpress.XtraBars.Ribbon
                 }
                 else if (edit != null && edit.Edit is RepositoryItemColorPickEdit)
                 {
-                    Add(new Button(), item, item.Caption, item.PerformClick).Name = item.Name;
-                    Add(new Button(), item, "...", () => PickColour(edit));
+                    Add(Plain(), item, item.Caption, item.PerformClick).Name = item.Name;
+                    Add(Plain(), item, "...", () => PickColour(edit));
                 }
                 else if (edit != null)
                 {
@@ -232,11 +220,11 @@ namespace DevExpress.XtraBars.Ribbon
                 }
                 else
                 {
-                    Add(item is BarCheckItem ? Toggle() : (Control)new Button(), item, item.Caption, item.PerformClick).Name = item.Name;
+                    Add(item is BarCheckItem ? Toggle() : (Control)Plain(), item, item.Caption, item.PerformClick).Name = item.Name;
                     if (button != null && button.DropDownControl != null)
                     {
                         Control arrow = null;
-                        arrow = Add(new Button(), item, "v", () => button.DropDownControl.ShowPopup(arrow.PointToScreen(new Point(0, arrow.Height))));
+                        arrow = Add(Plain(), item, "v", () => button.DropDownControl.ShowPopup(arrow.PointToScreen(new Point(0, arrow.Height))));
                     }
                 }
             }
@@ -256,19 +244,17 @@ namespace DevExpress.XtraBars.Ribbon
                 combo.Items.AddRange(fontNames);
             }
             combo.SelectedIndexChanged += (sender, e) => edit.EditValue = combo.SelectedItem != null ? combo.SelectedItem.ToString() : combo.Text;
-            combo.KeyDown += (sender, e) =>
-            {
-                if (e.KeyCode == Keys.Return)
-                {
-                    edit.EditValue = combo.Text;
-                }
-            };
             combo.Leave += (sender, e) =>
             {
                 edit.EditValue = combo.Text;
                 edit.Edit?.OnLeave();
             };
             Add(combo, edit, null, null).Name = edit.Name;
+        }
+
+        static Button Plain()
+        {
+            return new Button { AutoSizeMode = AutoSizeMode.GrowAndShrink };
         }
 
         static RadioButton Toggle()
@@ -300,31 +286,29 @@ namespace DevExpress.XtraBars.Ribbon
 
         static void Show(Control control)
         {
-            GalleryItem galleryItem = control.Tag as GalleryItem;
             BarItem item = control.Tag as BarItem;
             BarEditItem edit = item as BarEditItem;
-            if (galleryItem != null)
+            object value = edit != null ? edit.EditValue : null;
+            if (control.Tag is GalleryItem)
             {
-                ((RadioButton)control).Checked = galleryItem.Checked;
+                ((RadioButton)control).Checked = ((GalleryItem)control.Tag).Checked;
             }
-            if (item == null)
-            {
-                return;
-            }
-            control.Enabled = item.Enabled;
-            if (item is BarCheckItem)
+            else if (item is BarCheckItem)
             {
                 ((RadioButton)control).Checked = ((BarCheckItem)item).Checked;
             }
-            if (control is ComboBox)
+            else if (control is ComboBox)
             {
-                control.Text = Convert.ToString(edit.EditValue, CultureInfo.InvariantCulture);
+                control.Text = Convert.ToString(value, CultureInfo.InvariantCulture);
             }
-            else if (edit != null && edit.EditValue is Color && ((Color)edit.EditValue).A == 255)
+            else if (value is Color && ((Color)value).A == 255)
             {
-                Color colour = (Color)edit.EditValue;
-                control.BackColor = colour;
-                control.ForeColor = colour.GetBrightness() < 0.5 ? Color.White : Color.Black;
+                control.BackColor = (Color)value;
+                control.ForeColor = ((Color)value).GetBrightness() < 0.5 ? Color.White : Color.Black;
+            }
+            if (item != null)
+            {
+                control.Enabled = item.Enabled;
             }
         }
 
@@ -348,14 +332,8 @@ namespace DevExpress.XtraBars.Ribbon
             Control[] old = new Control[panel.Controls.Count];
             panel.Controls.CopyTo(old, 0);
             panel.Controls.Clear();
-            // A clicked button may be among them, still inside its Click: dispose after it returns.
-            Action dispose = () =>
-            {
-                foreach (Control control in old)
-                {
-                    control.Dispose();
-                }
-            };
+            // A clicked button may be among them, still in its Click: dispose after it returns.
+            Action dispose = () => Array.ForEach(old, control => control.Dispose());
             if (IsHandleCreated)
             {
                 BeginInvoke(dispose);
@@ -363,14 +341,6 @@ namespace DevExpress.XtraBars.Ribbon
             else
             {
                 dispose();
-            }
-        }
-
-        void PanelMouseUp(object sender, MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Right)
-            {
-                ShowCustomizationMenu?.Invoke(this, new RibbonCustomizationMenuEventArgs());
             }
         }
     }
@@ -453,7 +423,7 @@ namespace DevExpress.XtraBars.Ribbon
 
         public ItemCollection<GalleryItem> Items { get; }
 
-        /// <summary>A copy, so the items can be unchecked while it is walked.</summary>
+        /// <summary>A copy: items can be unchecked while it is walked.</summary>
         public List<GalleryItem> GetCheckedItems()
         {
             return Items.Where(item => item.Checked).ToList();

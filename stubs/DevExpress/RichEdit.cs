@@ -1,6 +1,5 @@
 // Plain stand-in for DevExpress WinForms, which is not served here: the rich edit control, a plain
-// RichTextBox whose many options do nothing, with the syntax highlight service hook and the
-// document calls the own highlighter makes.
+// RichTextBox whose options do nothing, with the syntax highlight hook.
 namespace DevExpress.XtraRichEdit
 {
     using System;
@@ -65,10 +64,7 @@ namespace DevExpress.XtraRichEdit
         /// <summary>Raised by a right click; no menu is shown.</summary>
         public event PopupMenuShowingEventHandler PopupMenuShowing;
 
-        /// <summary>
-        /// An ISyntaxHighlightService is kept and run at once (ForceExecute), then after every text
-        /// change (Execute). The stand-in uses no other service.
-        /// </summary>
+        /// <summary>Keeps an ISyntaxHighlightService: ForceExecute at once, Execute after each text change.</summary>
         public void ReplaceService<T>(T service) where T : class
         {
             ISyntaxHighlightService highlightService = service as ISyntaxHighlightService;

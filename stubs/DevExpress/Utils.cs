@@ -1,6 +1,4 @@
-// Plain stand-in for DevExpress WinForms, which is not served here: the shared settings and a list
-// type. Only what HtmlEditor and its own code call is here; settings that only the designer sets do
-// nothing.
+// Plain stand-in for DevExpress WinForms, which is not served here: shared settings and a list.
 namespace DevExpress.Utils
 {
     using System;
@@ -24,7 +22,7 @@ namespace DevExpress.Utils
     {
         static Font defaultFont = Control.DefaultFont;
 
-        /// <summary>The font of the stand-in's ribbon and popup menus (read when they are next built).</summary>
+        /// <summary>The font of the ribbon and popup menus when next built.</summary>
         public static Font DefaultFont
         {
             get { return defaultFont; }
@@ -44,7 +42,7 @@ namespace DevExpress.Utils
         public bool UseFont { get; set; }
     }
 
-    /// <summary>A plain list with AddRange that tells its owner of each item added and of any change.</summary>
+    /// <summary>A list with AddRange that tells its owner of items added and of Clear.</summary>
     public class ItemCollection<T> : Collection<T>
     {
         readonly Action<T> added;
@@ -68,19 +66,6 @@ namespace DevExpress.Utils
         {
             base.InsertItem(index, item);
             added?.Invoke(item);
-            changed?.Invoke();
-        }
-
-        protected override void SetItem(int index, T item)
-        {
-            base.SetItem(index, item);
-            added?.Invoke(item);
-            changed?.Invoke();
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            base.RemoveItem(index);
             changed?.Invoke();
         }
 
