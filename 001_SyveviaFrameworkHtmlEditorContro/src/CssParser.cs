@@ -10,12 +10,6 @@ namespace Syvevia.Framework.HtmlEditorControl {
     /// Reads a style sheet's rules through MSHTML and offers its block styles in the style gallery.
     /// </summary>
     internal static class CssParser {
-        // Only a rule for a bare block tag can be offered: HtmlEditControl.Style reads and sets the
-        // block at the selection as one of these tags (its Blocks); a class or id can't be set so.
-        static readonly HashSet<string> blockTags = new HashSet<string> {
-            "P", "H1", "H2", "H3", "H4", "H5", "H6", "PRE", "ADDRESS", "BLOCKQUOTE", "DIV"
-        };
-
         /// <summary>
         /// Empties the gallery's first group and, given a URL, fills it with one item per block
         /// style of the sheet (caption the rule's name, value the upper-case selector). The sheet
@@ -35,8 +29,10 @@ namespace Syvevia.Framework.HtmlEditorControl {
                 string name = rule.selectorText.Trim();
                 CssStyleRule style = new CssStyleRule { Name = name, Selector = name.ToUpperInvariant(), StyleSheetRule = (HTMLStyleSheetRule)rule };
                 styles.Add(style);
-                // A tag styled by several rules is still one style.
-                if (blockTags.Contains(style.Selector) && group.GetItemByValue(style.Selector) == null) {
+                // Only a rule for a bare block tag is offered: HtmlEditControl.Style sets the block at
+                // the selection as one of its Blocks, and a class or id can't be set so. A tag styled
+                // by several rules is still one style.
+                if (HtmlEditControl.Blocks.Contains("|" + style.Selector + "|") && group.GetItemByValue(style.Selector) == null) {
                     group.Items.Add(new GalleryItem { Caption = style.Name, Value = style.Selector });
                 }
             }

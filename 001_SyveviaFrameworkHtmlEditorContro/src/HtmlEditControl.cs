@@ -22,7 +22,7 @@ namespace Syvevia.Framework.HtmlEditorControl {
         const string Marker = "syvevia-new-element";
         // Blocks whose tag is the paragraph style, and the elements whose content is wrapped when
         // the selection lies in no block.
-        const string Blocks = "|P|H1|H2|H3|H4|H5|H6|PRE|ADDRESS|DIV|BLOCKQUOTE|";
+        internal const string Blocks = "|P|H1|H2|H3|H4|H5|H6|PRE|ADDRESS|DIV|BLOCKQUOTE|";
         const string Containers = "|BODY|TD|TH|LI|";
         static readonly Dictionary<string, string> Labels = new Dictionary<string, string> {
             { "width", "Width:" }, { "height", "Height:" }, { "align", "Alignment:" },
