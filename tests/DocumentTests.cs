@@ -120,7 +120,7 @@ namespace Syvevia.Framework.HtmlEditorControl.Tests {
         }
 
         [Fact]
-        public void KeysInTheDocumentReachKeyDownButReturn() {
+        public void KeysInTheDocumentReachKeyDownButReturnAndEnteringFocusesIt() {
             HtmlEditor editor = Host.NewEditor();
             var keys = new System.Collections.Generic.List<Keys>();
             editor.KeyDown += (sender, e) => keys.Add(e.KeyData);
@@ -129,6 +129,10 @@ namespace Syvevia.Framework.HtmlEditorControl.Tests {
                 preview.Invoke(Host.Browser(editor), new object[] { new PreviewKeyDownEventArgs(key) });
             }
             Assert.Equal("A; B, Control", string.Join("; ", keys));
+
+            Host.Ribbon(editor).Focus();
+            typeof(Control).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor, new object[] { System.EventArgs.Empty });
+            Assert.True(Host.Browser(editor).Focused);
         }
     }
 }
