@@ -95,10 +95,20 @@ namespace Syvevia.Framework.HtmlEditorControl.Tests {
         public void FontNameComesFromTheBox() {
             HtmlEditor editor = Host.NewEditor();
             ComboBox box = (ComboBox)Host.Ribbon(editor).Controls.Find("fontName", true).Single();
+            box.Text = "Nosuch Font";
+            Raise(box, "OnLeave", EventArgs.Empty);
+            Assert.DoesNotContain("FontName", Commands(editor));
+            Assert.Equal("", box.Text);
+
             box.Text = "DejaVu Serif";
             Raise(box, "OnLeave", EventArgs.Empty);
             Assert.Equal("DejaVu Serif", LastValue(editor, "FontName"));
             Assert.Equal("DejaVu Serif", ((BarEditItem)Host.Item(editor, "fontName")).EditValue);
+
+            box.Text = "Nosuch Font";
+            Raise(box, "OnLeave", EventArgs.Empty);
+            Assert.Single(Commands(editor), "FontName");
+            Assert.Equal("DejaVu Serif", box.Text);
         }
 
         [Fact]

@@ -98,11 +98,13 @@ namespace Syvevia.Framework.HtmlEditorControl {
                 FontFamily font;
                 try {
                     // The FontFamily constructor throws ArgumentException for a name not
-                    // installed. The combo is then reset to the current font's neutral name
-                    // (GetName(0)) and the document is left unchanged.
+                    // installed, or (Mono) hands back a fallback family under another name.
+                    // The combo is then reset to the current font's neutral name (GetName(0)),
+                    // or emptied when there is none, and the document is left unchanged.
                     font = new FontFamily(fontName.EditValue.ToString());
+                    if (!String.Equals(font.Name, fontName.EditValue.ToString(), StringComparison.OrdinalIgnoreCase)) { throw new ArgumentException(); }
                 } catch (ArgumentException) {
-                    fontName.EditValue = htmlEditControl.FontName.GetName(0);
+                    fontName.EditValue = (htmlEditControl.FontName != null ? htmlEditControl.FontName.GetName(0) : null);
                     return;
                 }
                 htmlEditControl.FontName = font;
