@@ -276,10 +276,7 @@ namespace Syvevia.Framework.HtmlEditorControl {
                 string name = CommandValue("FontName") as string;
                 if (string.IsNullOrEmpty(name)) { return null; }
                 try {
-                    // Mono hands back a fallback family for a name not installed instead of throwing,
-                    // so the family only counts when it carries the name asked for.
-                    FontFamily family = new FontFamily(name);
-                    return string.Equals(family.Name, name, StringComparison.OrdinalIgnoreCase) ? family : null;
+                    return InstalledFontFamily(name);
                 } catch (ArgumentException) {
                     return null;
                 }
@@ -287,6 +284,19 @@ namespace Syvevia.Framework.HtmlEditorControl {
             set {
                 if (value != null) { Exec("FontName", value.Name); }
             }
+        }
+
+        /// <summary>
+        /// The installed family of this name. Throws ArgumentException for a name not installed, as
+        /// the FontFamily constructor does on .NET; Mono instead hands back a fallback family under
+        /// another name, which counts as not installed.
+        /// </summary>
+        internal static FontFamily InstalledFontFamily(string name) {
+            FontFamily family = new FontFamily(name);
+            if (!string.Equals(family.Name, name, StringComparison.OrdinalIgnoreCase)) {
+                throw new ArgumentException("Font '" + name + "' is not installed.", "name");
+            }
+            return family;
         }
 
         /// <summary>

@@ -97,12 +97,11 @@ namespace Syvevia.Framework.HtmlEditorControl {
             fontName.Edit.Leave += (object e, EventArgs o) => {
                 FontFamily font;
                 try {
-                    // The FontFamily constructor throws ArgumentException for a name not
-                    // installed, or (Mono) hands back a fallback family under another name.
-                    // The combo is then reset to the current font's neutral name (GetName(0)),
-                    // or emptied when there is none, and the document is left unchanged.
-                    font = new FontFamily(fontName.EditValue.ToString());
-                    if (!String.Equals(font.Name, fontName.EditValue.ToString(), StringComparison.OrdinalIgnoreCase)) { throw new ArgumentException(); }
+                    // InstalledFontFamily throws ArgumentException for a name not installed,
+                    // as the FontFamily constructor does on .NET. The combo is then reset to the
+                    // current font's neutral name (GetName(0)), or emptied when there is none,
+                    // and the document is left unchanged.
+                    font = HtmlEditControl.InstalledFontFamily(fontName.EditValue.ToString());
                 } catch (ArgumentException) {
                     fontName.EditValue = (htmlEditControl.FontName != null ? htmlEditControl.FontName.GetName(0) : null);
                     return;
