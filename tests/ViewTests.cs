@@ -63,6 +63,10 @@ namespace Syvevia.Framework.HtmlEditorControl.Tests {
             editor.BodyHtml = "<p>loaded</p>";
             Assert.Equal("<p>loaded</p>", SourcePane(editor).Text);
             Assert.False(SourcePane(editor).Modified);
+
+            Type(editor, "<p>typed</p>");
+            editor.BodyText = "plain";
+            Assert.Equal("plain", SourcePane(editor).Text);
         }
 
         [Fact]

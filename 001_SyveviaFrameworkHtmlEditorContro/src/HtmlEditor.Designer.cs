@@ -368,7 +368,7 @@ namespace Syvevia.Framework.HtmlEditorControl
 			this.deleteSelection.CategoryGuid = new System.Guid("6ffddb2b-9015-4d97-a4c1-91613e0ef537");
 			this.deleteSelection.Glyph = global::Syvevia.Framework.HtmlEditorControl.Properties.Resources.delete_16x16;
 			this.deleteSelection.Id = 10;
-			this.deleteSelection.LargeGlyphDisabled = global::Syvevia.Framework.HtmlEditorControl.Properties.Resources.delete_32x32;
+			this.deleteSelection.LargeGlyph = global::Syvevia.Framework.HtmlEditorControl.Properties.Resources.delete_32x32;
 			this.deleteSelection.Name = "deleteSelection";
 			// 
 			// fontSizeIncrease
@@ -415,7 +415,7 @@ namespace Syvevia.Framework.HtmlEditorControl
 			this.fontUnderlineToggle.CategoryGuid = new System.Guid("6ffddb2b-9015-4d97-a4c1-91613e0ef537");
 			this.fontUnderlineToggle.Glyph = global::Syvevia.Framework.HtmlEditorControl.Properties.Resources.character_underline_small_16x16;
 			this.fontUnderlineToggle.Id = 25;
-			this.fontUnderlineToggle.LargeGlyphDisabled = global::Syvevia.Framework.HtmlEditorControl.Properties.Resources.character_underline_small_32x32;
+			this.fontUnderlineToggle.LargeGlyph = global::Syvevia.Framework.HtmlEditorControl.Properties.Resources.character_underline_small_32x32;
 			this.fontUnderlineToggle.Name = "fontUnderlineToggle";
 			// 
 			// fontStrikethroughToggle

@@ -187,7 +187,9 @@ namespace Syvevia.Framework.HtmlEditorControl {
                 if (htmlEditControl.FontSize != FontSize.NA && (int)htmlEditControl.FontSize > 0) { htmlEditControl.FontSize -= 1; }
             };
             fontClearFormatting.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => {
-                // Clear formatting resets the current block to "P".
+                // Clear formatting removes inline formatting such as bold, italic or colour from the
+                // selection, before Style collapses it, and resets the current block to "P".
+                htmlEditControl.ExecuteRemoveFormat();
                 htmlEditControl.Style = "P";
             };
 

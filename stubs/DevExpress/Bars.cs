@@ -55,7 +55,6 @@ namespace DevExpress.XtraBars
         public Image Glyph { get; set; }
         public int Id { get; set; }
         public Image LargeGlyph { get; set; }
-        public Image LargeGlyphDisabled { get; set; }
         public string Name { get; set; }
         public RibbonItemStyles RibbonStyle { get; set; }
 
