@@ -84,17 +84,17 @@ namespace Syvevia.Framework.HtmlEditorControl {
             ribbonControl.Manager.UseAltKeyForMenu = false;
             ribbonControl.Manager.UseAltKeyForMenu = false;
 
-            undoOperation.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteUndo(); };
-            redoOperation.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteRedo(); };
-            pasteSelection.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecutePaste(); };
-            pasteSelectionKeepFormatting.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecutePasteKeepFormatting(); };
-            pasteSelectionContentOnly.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecutePasteContentOnly(); };
-            pasteSelectionTextOnly.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecutePasteTextOnly(); };
-            cutSelection.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteCut(); };
-            copySelection.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteCopy(); };
-            deleteSelection.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteDelete(); };
+            undoOperation.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteUndo(); };
+            redoOperation.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteRedo(); };
+            pasteSelection.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecutePaste(); };
+            pasteSelectionKeepFormatting.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecutePasteKeepFormatting(); };
+            pasteSelectionContentOnly.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecutePasteContentOnly(); };
+            pasteSelectionTextOnly.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecutePasteTextOnly(); };
+            cutSelection.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteCut(); };
+            copySelection.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteCopy(); };
+            deleteSelection.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteDelete(); };
 
-            fontName.Edit.Leave += (object e, EventArgs o) => {
+            fontName.Edit.Leave += (object sender, EventArgs e) => {
                 FontFamily font;
                 try {
                     // InstalledFontFamily throws ArgumentException for a name not installed,
@@ -119,12 +119,12 @@ namespace Syvevia.Framework.HtmlEditorControl {
             fontSizeEdit.Items.Add("36");
             fontSizeEdit.Items.Add("48");
             fontSize.EditValueChanged += FontSize_EditValueChanged;
-            fontBoldToggle.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteBold(); };
-            fontItalicToggle.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteItalic(); };
-            fontUnderlineToggle.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteUnderline(); };
-            fontStrikethroughToggle.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteStrikethrough(); };
-            fontSubscriptToggle.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteSubscript(); };
-            fontSuperscriptToggle.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteSuperscript(); };
+            fontBoldToggle.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteBold(); };
+            fontItalicToggle.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteItalic(); };
+            fontUnderlineToggle.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteUnderline(); };
+            fontStrikethroughToggle.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteStrikethrough(); };
+            fontSubscriptToggle.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteSubscript(); };
+            fontSuperscriptToggle.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteSuperscript(); };
 
             // Starting at the automatic colour means pressing the button before any pick still
             // applies a defined colour.
@@ -132,7 +132,7 @@ namespace Syvevia.Framework.HtmlEditorControl {
             // ItemPress re-applies the colour already shown without opening the picker.
             // EditValueChanged below applies a newly picked one. An empty colour falls back to the
             // editor's AutomaticColor.
-            fontForeColor.ItemPress += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => {
+            fontForeColor.ItemPress += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => {
                 if (fontForeColor.EditValue != null) {
                     Color colour = (Color)fontForeColor.EditValue;
                     if (!colour.IsEmpty) {
@@ -143,7 +143,7 @@ namespace Syvevia.Framework.HtmlEditorControl {
                     }
                 }
             };
-            fontForeColor.EditValueChanged += (object e, EventArgs o) => {
+            fontForeColor.EditValueChanged += (object sender, EventArgs e) => {
                 if (fontForeColor.EditValue != null) {
                     Color colour = (Color)fontForeColor.EditValue;
                     if (!colour.IsEmpty) {
@@ -154,7 +154,7 @@ namespace Syvevia.Framework.HtmlEditorControl {
                     }
                 }
             };
-            fontBackColor.ItemPress += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => {
+            fontBackColor.ItemPress += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => {
                 if (fontBackColor.EditValue != null) {
                     Color colour = (Color)fontBackColor.EditValue;
                     if (!colour.IsEmpty) {
@@ -167,7 +167,7 @@ namespace Syvevia.Framework.HtmlEditorControl {
                     }
                 }
             };
-            fontBackColor.EditValueChanged += (object e, EventArgs o) => {
+            fontBackColor.EditValueChanged += (object sender, EventArgs e) => {
                 if (fontBackColor.EditValue != null) {
                     Color colour = (Color)fontBackColor.EditValue;
                     if (!colour.IsEmpty) {
@@ -178,49 +178,49 @@ namespace Syvevia.Framework.HtmlEditorControl {
                     }
                 }
             };
-            fontSizeIncrease.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => {
+            fontSizeIncrease.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => {
                 // Sizes step one at a time within the int range 0 to 6 the guards allow. Pressing
                 // at 6 or 0 does nothing, and NA (mixed or unknown size) is never stepped.
                 if (htmlEditControl.FontSize != FontSize.NA && (int)htmlEditControl.FontSize < 6) { htmlEditControl.FontSize += 1; }
             };
-            fontSizeDecrease.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => {
+            fontSizeDecrease.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => {
                 if (htmlEditControl.FontSize != FontSize.NA && (int)htmlEditControl.FontSize > 0) { htmlEditControl.FontSize -= 1; }
             };
-            fontClearFormatting.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => {
+            fontClearFormatting.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => {
                 // Clear formatting removes inline formatting such as bold, italic or colour from the
                 // selection, before Style collapses it, and resets the current block to "P".
                 htmlEditControl.ExecuteRemoveFormat();
                 htmlEditControl.Style = "P";
             };
 
-            paragraphBulletList.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteBullettedList(); };
-            paragraphNumberedList.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteNumberedList(); };
-            paragraphIncreaseIndent.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteIndent(); };
-            paragraphDecreaseIndent.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteOutdent(); };
-            paragraphAlignLeft.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteJustifyLeft(); };
-            paragraphCenter.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteJustifyCenter(); };
-            paragraphAlignRight.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteJustifyRight(); };
-            paragraphAlignJustify.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteJustifyFull(); };
+            paragraphBulletList.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteBullettedList(); };
+            paragraphNumberedList.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteNumberedList(); };
+            paragraphIncreaseIndent.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteIndent(); };
+            paragraphDecreaseIndent.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteOutdent(); };
+            paragraphAlignLeft.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteJustifyLeft(); };
+            paragraphCenter.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteJustifyCenter(); };
+            paragraphAlignRight.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteJustifyRight(); };
+            paragraphAlignJustify.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteJustifyFull(); };
             styleRibbonGallery.Gallery.ItemClick += Gallery_ItemClick;
 
-            tableInsertRibbon.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteInsertTable(); };
-            ifsPictureInsert.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { InsertIfsPicture(); };
-            webPictureInsert.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteInsertPicture(); };
-            pictureProperties.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteInsertPicture(); };
-            hyperlinkInsert.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteInsertHyperlink(); };
-            hyperlinkProperties.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteInsertHyperlink(); };
-            hyperlinkRemove.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteUnlink(); };
-            horizontalLineInsert.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteInsertHorizontalRule(); };
+            tableInsertRibbon.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteInsertTable(); };
+            ifsPictureInsert.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { InsertIfsPicture(); };
+            webPictureInsert.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteInsertPicture(); };
+            pictureProperties.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteInsertPicture(); };
+            hyperlinkInsert.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteInsertHyperlink(); };
+            hyperlinkProperties.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteInsertHyperlink(); };
+            hyperlinkRemove.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteUnlink(); };
+            horizontalLineInsert.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteInsertHorizontalRule(); };
 
-            viewDesign.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { ViewMode = Syvevia.Framework.HtmlEditorControl.ViewMode.Design; };
-            viewSource.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { ViewMode = Syvevia.Framework.HtmlEditorControl.ViewMode.Source; };
-            viewWeb.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { ViewMode = Syvevia.Framework.HtmlEditorControl.ViewMode.Web; };
-            viewObjectBorders.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ShowObjectBorders(); };
+            viewDesign.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { ViewMode = Syvevia.Framework.HtmlEditorControl.ViewMode.Design; };
+            viewSource.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { ViewMode = Syvevia.Framework.HtmlEditorControl.ViewMode.Source; };
+            viewWeb.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { ViewMode = Syvevia.Framework.HtmlEditorControl.ViewMode.Web; };
+            viewObjectBorders.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ShowObjectBorders(); };
 
             // Going through the BodyHtml setter also clears undo and reapplies the background,
             // borders and style sheet.
-            fileNewDocument.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { BodyHtml = string.Empty; };
-            fileImportDocument.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => {
+            fileNewDocument.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { BodyHtml = string.Empty; };
+            fileImportDocument.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => {
                 using (OpenFileDialog dialog = new OpenFileDialog()) {
                     dialog.Title = HtmlEditorControl.Properties.Resources.OpenTitle;
                     dialog.Filter = HtmlEditorControl.Properties.Resources.OpenFilter;
@@ -231,7 +231,7 @@ namespace Syvevia.Framework.HtmlEditorControl {
                     }
                 }
             };
-            fileExportDocument.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => {
+            fileExportDocument.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => {
                 using (SaveFileDialog dialog = new SaveFileDialog()) {
                     dialog.Title = HtmlEditorControl.Properties.Resources.SaveTitle;
                     dialog.Filter = HtmlEditorControl.Properties.Resources.SaveFilter;
@@ -242,22 +242,22 @@ namespace Syvevia.Framework.HtmlEditorControl {
                     }
                 }
             };
-            filePrintDocument.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { PrintDocument(); };
-            findTextInDocument.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { ComHelper.ShowSearchDialog(document); };
-            toolsSpellCheckToggle.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { };
+            filePrintDocument.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { PrintDocument(); };
+            findTextInDocument.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { ComHelper.ShowSearchDialog(document); };
+            toolsSpellCheckToggle.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { };
 
-            tableInsert.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteInsertTable(); };
-            tableColumnInsertLeft.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteTableColumnInsertLeft(); };
-            tableColumnInsertRight.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteTableColumnInsertRight(); };
-            tableRowInsertAbove.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteTableRowInsertAbove(); };
-            tableRowInsertBelow.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteTableRowInsertBelow(); };
-            tableDelete.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteTableDelete(); };
-            tableColumnDelete.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteTableColumnDelete(); };
-            tableRowDelete.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteTableRowDelete(); };
-            tableProperties.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteTableProperties(); };
-            tableColumnProperties.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteTableColumnProperties(); };
-            tableRowProperties.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteTableRowProperties(); };
-            tableCellProperties.ItemClick += (object e, DevExpress.XtraBars.ItemClickEventArgs o) => { htmlEditControl.ExecuteTableCellProperties(); };
+            tableInsert.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteInsertTable(); };
+            tableColumnInsertLeft.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteTableColumnInsertLeft(); };
+            tableColumnInsertRight.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteTableColumnInsertRight(); };
+            tableRowInsertAbove.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteTableRowInsertAbove(); };
+            tableRowInsertBelow.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteTableRowInsertBelow(); };
+            tableDelete.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteTableDelete(); };
+            tableColumnDelete.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteTableColumnDelete(); };
+            tableRowDelete.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteTableRowDelete(); };
+            tableProperties.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteTableProperties(); };
+            tableColumnProperties.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteTableColumnProperties(); };
+            tableRowProperties.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteTableRowProperties(); };
+            tableCellProperties.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteTableCellProperties(); };
         }
 
         private void ribbonControl_ShowCustomizationMenu(object sender, DevExpress.XtraBars.Ribbon.RibbonCustomizationMenuEventArgs e) {
