@@ -138,8 +138,7 @@ namespace Syvevia.Framework.HtmlEditorControl {
                     if (!colour.IsEmpty) {
                         htmlEditControl.FontForeColor = colour;
                     } else {
-                        RepositoryItemColorPickEdit test = (RepositoryItemColorPickEdit)fontForeColor.Edit;
-                        htmlEditControl.FontForeColor = test.AutomaticColor;
+                        htmlEditControl.FontForeColor = ((RepositoryItemColorPickEdit)fontForeColor.Edit).AutomaticColor;
                     }
                 }
             };
@@ -149,8 +148,7 @@ namespace Syvevia.Framework.HtmlEditorControl {
                     if (!colour.IsEmpty) {
                         htmlEditControl.FontForeColor = colour;
                     } else {
-                        RepositoryItemColorPickEdit test = (RepositoryItemColorPickEdit)fontForeColor.Edit;
-                        htmlEditControl.FontForeColor = test.AutomaticColor;
+                        htmlEditControl.FontForeColor = ((RepositoryItemColorPickEdit)fontForeColor.Edit).AutomaticColor;
                     }
                 }
             };
@@ -162,8 +160,7 @@ namespace Syvevia.Framework.HtmlEditorControl {
                     } else {
                         // For the highlight picker the designer sets AutomaticColor to White, so
                         // an empty pick gives a white background.
-                        RepositoryItemColorPickEdit test = (RepositoryItemColorPickEdit)fontBackColor.Edit;
-                        htmlEditControl.FontBackColor = test.AutomaticColor;
+                        htmlEditControl.FontBackColor = ((RepositoryItemColorPickEdit)fontBackColor.Edit).AutomaticColor;
                     }
                 }
             };
@@ -173,8 +170,7 @@ namespace Syvevia.Framework.HtmlEditorControl {
                     if (!colour.IsEmpty) {
                         htmlEditControl.FontBackColor = colour;
                     } else {
-                        RepositoryItemColorPickEdit test = (RepositoryItemColorPickEdit)fontBackColor.Edit;
-                        htmlEditControl.FontBackColor = test.AutomaticColor;
+                        htmlEditControl.FontBackColor = ((RepositoryItemColorPickEdit)fontBackColor.Edit).AutomaticColor;
                     }
                 }
             };
