@@ -82,7 +82,6 @@ namespace Syvevia.Framework.HtmlEditorControl {
         private void SetupCommands() {
             ribbonControl.ShowCustomizationMenu += ribbonControl_ShowCustomizationMenu;
             ribbonControl.Manager.UseAltKeyForMenu = false;
-            ribbonControl.Manager.UseAltKeyForMenu = false;
 
             undoOperation.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteUndo(); };
             redoOperation.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteRedo(); };
