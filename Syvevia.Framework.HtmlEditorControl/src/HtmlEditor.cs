@@ -174,12 +174,12 @@ namespace Syvevia.Framework.HtmlEditorControl {
                 }
             };
             fontSizeIncrease.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => {
-                // Sizes step one at a time within the int range 0 to 6 the guards allow. Pressing
-                // at 6 or 0 does nothing, and NA (mixed or unknown size) is never stepped.
-                if (htmlEditControl.FontSize != FontSize.NA && (int)htmlEditControl.FontSize < 6) { htmlEditControl.FontSize += 1; }
+                // Sizes step one at a time between One and Seven. Pressing at Seven or One does
+                // nothing, and NA (mixed or unknown size) is never stepped.
+                if (htmlEditControl.FontSize != FontSize.NA && htmlEditControl.FontSize < FontSize.Seven) { htmlEditControl.FontSize += 1; }
             };
             fontSizeDecrease.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => {
-                if (htmlEditControl.FontSize != FontSize.NA && (int)htmlEditControl.FontSize > 0) { htmlEditControl.FontSize -= 1; }
+                if (htmlEditControl.FontSize != FontSize.NA && htmlEditControl.FontSize > FontSize.One) { htmlEditControl.FontSize -= 1; }
             };
             fontClearFormatting.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => {
                 // Clear formatting removes inline formatting such as bold, italic or colour from the
