@@ -634,8 +634,7 @@ namespace Syvevia.Framework.HtmlEditorControl {
             if (fontName.Edit.IsLoading == false) {
                 FontFamily font = htmlEditControl.FontName;
                 if (font != null) {
-                    String fontName = font.Name;
-                    this.fontName.EditValue = fontName;
+                    fontName.EditValue = font.Name;
                 }
             }
         }
