@@ -207,9 +207,9 @@ namespace Syvevia.Framework.HtmlEditorControl {
             hyperlinkRemove.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteUnlink(); };
             horizontalLineInsert.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ExecuteInsertHorizontalRule(); };
 
-            viewDesign.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { ViewMode = Syvevia.Framework.HtmlEditorControl.ViewMode.Design; };
-            viewSource.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { ViewMode = Syvevia.Framework.HtmlEditorControl.ViewMode.Source; };
-            viewWeb.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { ViewMode = Syvevia.Framework.HtmlEditorControl.ViewMode.Web; };
+            viewDesign.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { ViewMode = ViewMode.Design; };
+            viewSource.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { ViewMode = ViewMode.Source; };
+            viewWeb.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { ViewMode = ViewMode.Web; };
             viewObjectBorders.ItemClick += (object sender, DevExpress.XtraBars.ItemClickEventArgs e) => { htmlEditControl.ShowObjectBorders(); };
 
             // Going through the BodyHtml setter also clears undo and reapplies the background,
@@ -719,11 +719,11 @@ namespace Syvevia.Framework.HtmlEditorControl {
                 // Read-only goes through Web view, which sets contentEditable to false. Leaving
                 // read-only always returns to Design, even if Source was active before.
                 if (value == true) {
-                    this.ViewMode = Syvevia.Framework.HtmlEditorControl.ViewMode.Web;
+                    this.ViewMode = ViewMode.Web;
                     ribbonControl.Enabled = false;
                     ribbonControl.Visible = false;
                 } else {
-                    this.ViewMode = Syvevia.Framework.HtmlEditorControl.ViewMode.Design;
+                    this.ViewMode = ViewMode.Design;
                     ribbonControl.Enabled = true;
                     ribbonControl.Visible = true;
                 }
