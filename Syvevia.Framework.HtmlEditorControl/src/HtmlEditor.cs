@@ -970,7 +970,7 @@ namespace Syvevia.Framework.HtmlEditorControl {
                 sourceEditor.Options.VerticalRuler.Visibility = RichEditRulerVisibility.Hidden;
                 sourceEditor.Size = new Size(879, 393);
                 sourceEditor.TabIndex = 2;
-                ((RichEditView)sourceEditor.Views.SimpleView).AllowDisplayLineNumbers = true;
+                sourceEditor.Views.SimpleView.AllowDisplayLineNumbers = true;
                 sourceEditor.PopupMenuShowing += sourceEditor_PopupMenuShowing;
 
                 // The editor must be in Controls before ViewMode calls BringToFront on it.
