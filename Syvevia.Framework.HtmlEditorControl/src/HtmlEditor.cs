@@ -29,7 +29,7 @@ namespace Syvevia.Framework.HtmlEditorControl {
         public HtmlEditor() {
             InitializeComponent();
             htmlEditControl.Document.ContextMenuShowing += Document_ContextMenuShowing;
-            htmlEditControl.UINeedsUpdate += webBrowser_UINeedsUpdate;
+            htmlEditControl.UINeedsUpdate += htmlEditControl_UINeedsUpdate;
             // Keypress also refreshes the ribbon, so toggle states follow typing as well as
             // selection moves.
             htmlEditControl.Document.AttachEventHandler("onselectionchange", DocumentSelectionChange);
@@ -75,7 +75,7 @@ namespace Syvevia.Framework.HtmlEditorControl {
             updateStatus();
         }
 
-        private void webBrowser_UINeedsUpdate(object sender, EventArgs e) {
+        private void htmlEditControl_UINeedsUpdate(object sender, EventArgs e) {
             updateStatus();
         }
 
