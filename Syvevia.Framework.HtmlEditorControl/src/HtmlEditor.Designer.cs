@@ -328,7 +328,7 @@ namespace Syvevia.Framework.HtmlEditorControl
 			// 
 			resources.ApplyResources(this.pasteSelectionContentOnly, "pasteSelectionContentOnly");
 			this.pasteSelectionContentOnly.CategoryGuid = new System.Guid("6ffddb2b-9015-4d97-a4c1-91613e0ef537");
-			this.pasteSelectionContentOnly.Glyph = global::Syvevia.Framework.HtmlEditorControl.Properties.Resources.clipboard_import_16x161;
+			this.pasteSelectionContentOnly.Glyph = global::Syvevia.Framework.HtmlEditorControl.Properties.Resources.clipboard_import_16x16;
 			this.pasteSelectionContentOnly.Id = 22;
 			this.pasteSelectionContentOnly.LargeGlyph = global::Syvevia.Framework.HtmlEditorControl.Properties.Resources.clipboard_import_32x32;
 			this.pasteSelectionContentOnly.Name = "pasteSelectionContentOnly";

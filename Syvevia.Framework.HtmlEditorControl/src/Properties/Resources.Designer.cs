@@ -50,7 +50,7 @@ namespace Syvevia.Framework.HtmlEditorControl.Properties {
         internal static Bitmap clipboard_cut_32x32 { get { return GetBitmap("blank_32x32"); } }
         internal static Bitmap clipboard_edit_16x16 { get { return GetBitmap("blank_16x16"); } }
         internal static Bitmap clipboard_edit_32x32 { get { return GetBitmap("blank_32x32"); } }
-        internal static Bitmap clipboard_import_16x161 { get { return GetBitmap("blank_16x16"); } }
+        internal static Bitmap clipboard_import_16x16 { get { return GetBitmap("blank_16x16"); } }
         internal static Bitmap clipboard_import_32x32 { get { return GetBitmap("blank_32x32"); } }
         internal static Bitmap clipboard_paste_16x16 { get { return GetBitmap("blank_16x16"); } }
         internal static Bitmap clipboard_paste_32x32 { get { return GetBitmap("blank_32x32"); } }
